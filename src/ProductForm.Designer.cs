@@ -47,9 +47,9 @@ namespace IULBCatalog
             // 
             // lblName
             // 
+            this.lblName.AutoSize = true;
             this.lblName.Location = new System.Drawing.Point(12, 15);
             this.lblName.Name = "lblName";
-            this.lblName.Size = new System.Drawing.Size(110, 13);
             this.lblName.Text = "Name:";
             // 
             // txtName
@@ -61,9 +61,9 @@ namespace IULBCatalog
             // 
             // lblImageIndex
             // 
+            this.lblImageIndex.AutoSize = true;
             this.lblImageIndex.Location = new System.Drawing.Point(12, 41);
             this.lblImageIndex.Name = "lblImageIndex";
-            this.lblImageIndex.Size = new System.Drawing.Size(110, 13);
             this.lblImageIndex.Text = "Image Index:";
             // 
             // numImageIndex
@@ -76,9 +76,9 @@ namespace IULBCatalog
             // 
             // lblOldPrice
             // 
+            this.lblOldPrice.AutoSize = true;
             this.lblOldPrice.Location = new System.Drawing.Point(12, 67);
             this.lblOldPrice.Name = "lblOldPrice";
-            this.lblOldPrice.Size = new System.Drawing.Size(110, 13);
             this.lblOldPrice.Text = "Regular Price:";
             // 
             // numOldPrice
@@ -92,9 +92,9 @@ namespace IULBCatalog
             // 
             // lblCurrentPrice
             // 
+            this.lblCurrentPrice.AutoSize = true;
             this.lblCurrentPrice.Location = new System.Drawing.Point(12, 93);
             this.lblCurrentPrice.Name = "lblCurrentPrice";
-            this.lblCurrentPrice.Size = new System.Drawing.Size(110, 13);
             this.lblCurrentPrice.Text = "Promotional Price:";
             // 
             // numCurrentPrice
@@ -108,9 +108,9 @@ namespace IULBCatalog
             // 
             // lblRating
             // 
+            this.lblRating.AutoSize = true;
             this.lblRating.Location = new System.Drawing.Point(12, 119);
             this.lblRating.Name = "lblRating";
-            this.lblRating.Size = new System.Drawing.Size(110, 13);
             this.lblRating.Text = "Rating:";
             // 
             // numRating
@@ -123,9 +123,9 @@ namespace IULBCatalog
             // 
             // lblInfo
             // 
+            this.lblInfo.AutoSize = true;
             this.lblInfo.Location = new System.Drawing.Point(12, 145);
             this.lblInfo.Name = "lblInfo";
-            this.lblInfo.Size = new System.Drawing.Size(110, 13);
             this.lblInfo.Text = "Info:";
             // 
             // txtInfo

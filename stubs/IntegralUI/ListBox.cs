@@ -257,6 +257,7 @@ namespace LidorSystems.IntegralUI.Lists
         {
             if (updateSuspended > 0)
                 return;
+            Point position = contentPanel.AutoScrollPosition;
             contentPanel.SuspendLayout();
             // The items' own controls move to the new rows; only the stand-in's parts are disposed.
             foreach (ListBoxItem item in items)
@@ -267,13 +268,12 @@ namespace LidorSystems.IntegralUI.Lists
             foreach (Control row in oldRows)
                 row.Dispose();
 
-            int top = contentPanel.AutoScrollPosition.Y;
             int width = contentPanel.Width - SystemInformation.VerticalScrollBarWidth;
             foreach (ListBoxItem item in items)
             {
                 Control row = CreateRow(item, width);
-                row.Top = top;
-                top += row.Height;
+                row.Location = position;
+                position.Y += row.Height;
                 contentPanel.Controls.Add(row);
             }
             PaintSelection();
@@ -290,7 +290,7 @@ namespace LidorSystems.IntegralUI.Lists
             if (checkBoxes)
             {
                 CheckBox check = new CheckBox();
-                check.AutoSize = true;
+                check.Size = new Size(18, 18);
                 check.ThreeState = checkMode == CheckMode.ThreeState;
                 check.CheckState = item.checkState;
                 check.CheckStateChanged += delegate { item.checkState = check.CheckState; };
