@@ -78,6 +78,33 @@ namespace IULBCatalog.Tests
             return message;
         }
 
+        /// <summary>
+        /// Adds a product through File > Add Product, entering the values in ProductForm.
+        /// </summary>
+        public static void AddProduct(Form form, string name, int imageIndex, decimal oldPrice, decimal price, int rating, string info)
+        {
+            Answer(dialog =>
+            {
+                dialog.Controls["txtName"].Text = name;
+                ((NumericUpDown)dialog.Controls["numImageIndex"]).Value = imageIndex;
+                ((NumericUpDown)dialog.Controls["numOldPrice"]).Value = oldPrice;
+                ((NumericUpDown)dialog.Controls["numCurrentPrice"]).Value = price;
+                ((NumericUpDown)dialog.Controls["numRating"]).Value = rating;
+                dialog.Controls["txtInfo"].Text = info;
+                Press(dialog, "OK");
+            });
+            Click(form, "File", "Add Product");
+        }
+
+        /// <summary>
+        /// Types a path into a file dialog and presses its Save or Open button.
+        /// </summary>
+        public static void ChooseFile(Form dialog, string path, string button)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Press(dialog, button);
+        }
+
         public static void Press(Form dialog, string text)
         {
             dialog.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
