@@ -61,6 +61,8 @@ namespace LidorSystems.IntegralUI.Lists
             Controls.Add(contentPanel);
             items.CollectionChanged += OnItemsChanged;
             ShowToolTips = false;
+            // Tooltips show also while another window is active, as under a virtual display.
+            toolTip.ShowAlways = true;
             ApplyStyle();
         }
 
