@@ -29,7 +29,6 @@ namespace LidorSystems.IntegralUI.Lists
         /// Markup tokens: a tag (closing mark, name, attributes) or a run of text.
         /// </summary>
         private static readonly Regex markupTokens = new Regex("<(/?)(\\w+)([^>]*)>|([^<]+)");
-        private static readonly Regex markupAttributes = new Regex("(\\w+)=\"([^\"]*)\"");
 
         /// <summary>
         /// Selection colour of each VisualStyle, in the order of its values.
@@ -305,9 +304,7 @@ namespace LidorSystems.IntegralUI.Lists
             foreach (Match token in markupTokens.Matches(item.Content ?? item.Text ?? string.Empty))
             {
                 string text = token.Groups[4].Value;
-                string tag = token.Groups[2].Value.ToLower();
-                Dictionary<string, string> attributes = markupAttributes.Matches(token.Groups[3].Value).Cast<Match>()
-                    .ToDictionary(a => a.Groups[1].Value.ToLower(), a => a.Groups[2].Value);
+                string tag = token.Groups[2].Value;
                 if (text.Trim().Length > 0)
                 {
                     if (link != null)
@@ -331,7 +328,7 @@ namespace LidorSystems.IntegralUI.Lists
                 else if (tag == "a")
                 {
                     link = new LinkLabel();
-                    link.Tag = attributes.ContainsKey("href") ? attributes["href"] : string.Empty;
+                    link.Tag = Attribute(token, "href");
                     link.LinkClicked += delegate(object sender, LinkLabelLinkClickedEventArgs e)
                     {
                         if (ItemObjectClicked != null)
@@ -341,21 +338,28 @@ namespace LidorSystems.IntegralUI.Lists
                 }
                 else if (tag == "img")
                 {
-                    Image image = attributes.ContainsKey("index")
-                        ? GetListImage(int.Parse(attributes["index"]))
-                        : GetPicture(attributes.ContainsKey("assemblypath") ? attributes["assemblypath"] : string.Empty,
-                            attributes.ContainsKey("resource") ? attributes["resource"] : string.Empty);
+                    string index = Attribute(token, "index");
+                    Image image = index.Length > 0 ? GetListImage(int.Parse(index)) : GetPicture(Attribute(token, "assemblypath"), Attribute(token, "resource"));
                     if (image != null)
                         parts.Add(CreatePicture(image));
                 }
                 else if (tag == "control")
                 {
-                    int index = int.Parse(attributes["index"]);
+                    int index = int.Parse(Attribute(token, "index"));
                     if (index < item.Controls.Count)
                         parts.Add(item.Controls[index]);
                 }
             }
             return LayOutRow(item, parts, width);
+        }
+
+        /// <summary>
+        /// The value of a tag's attribute, or an empty string where the tag has none.
+        /// </summary>
+        private static string Attribute(Match token, string name)
+        {
+            Match attribute = Regex.Match(token.Groups[3].Value, "\\b" + name + "=\"([^\"]*)\"");
+            return attribute.Success ? attribute.Groups[1].Value : string.Empty;
         }
 
         /// <summary>
