@@ -93,8 +93,7 @@ namespace IULBCatalog
 				
 			LidorSystems.IntegralUI.Lists.ListBoxItem item = null;
 
-			// The bound matches the seven rows filled by InitalizeData.
-			for (int i=0;i<7;i++)
+			for (int i=0;i<initData.Length;i++)
 			{
 				item = new LidorSystems.IntegralUI.Lists.ListBoxItem(initData[i][1]);
 				item.Content = CreateItemContent(item, i);
